@@ -16,12 +16,12 @@ public class DNP_PrefabSettings : MonoBehaviour
 		if (texts != null && texts.Count > 0)
 		{
 			// The integer overload excludes the upper bound, so the index stays within texts.
-			int rng = Random.Range(0, texts.Count);
-			target.leftText = texts[rng];
+			int index = Random.Range(0, texts.Count);
+			target.leftText = texts[index];
 
 			// Fonts pair with texts by index; a text past the end of fonts keeps its current font.
-			if (fonts != null && rng < fonts.Count)
-				target.SetFontMaterial(fonts[rng]);
+			if (fonts != null && index < fonts.Count)
+				target.SetFontMaterial(fonts[index]);
 		}
 
 		if (randomColor)
